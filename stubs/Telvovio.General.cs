@@ -94,7 +94,7 @@ namespace Telvovio.General
         }
 
         /// <summary>
-        /// The length limit of the column the value was read from; 0 when not known.
+        /// The column's length limit as the cell's reader passed it; 0 for a value not read from a cell.
         /// </summary>
         public ushort MaxLength { get; }
 

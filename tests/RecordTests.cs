@@ -28,7 +28,7 @@ namespace Telvovio.Evz.Interface.Tests
             Assert.True(parameters.ixsEsuVVisible && parameters.cbSch_visible);
             Assert.Equal("Datum zveřejnění ve věstníku VZ", labels.dat_vyhl_11.BaseValue);
             Assert.Equal("Přijal/odeslal", labels.prijal_su.BaseValue);
-            Assert.True(enabled.readOnly_12 && enabled.dat_kos_p_04 && enabled.dat_zad_p_04 && enabled.popis_hl);
+            Assert.True(enabled.readOnly_12 && enabled.dat_kos_p_04 && enabled.dat_sml_p_04 && enabled.dat_uza_p_04 && enabled.dat_real_p_04 && enabled.dat_zad_p_04);
             Assert.False(enabled.readOnly_09);
         }
 
