@@ -23,9 +23,15 @@ namespace Telvovio.Evz.Interface.Examples
             GZalozAZDataSet request = new GZalozAZDataSet();
             for (int i = 0; i < args.Length; i += 2)
             {
+                decimal price;
+                if (!decimal.TryParse(args[i + 1], NumberStyles.Number, CultureInfo.InvariantCulture, out price))
+                {
+                    Console.Error.WriteLine("not a price: {0}", args[i + 1]);
+                    return 2;
+                }
                 GZalozAZDataSet.GZalozAZRow row = request.GZalozAZ.NewGZalozAZRow();
                 row.nazev = new GString(args[i]);
-                row.c_plan = new GDecimal(decimal.Parse(args[i + 1], CultureInfo.InvariantCulture));
+                row.c_plan = new GDecimal(price);
                 request.GZalozAZ.AddGZalozAZRow(row);
             }
 
