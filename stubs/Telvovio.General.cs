@@ -84,31 +84,22 @@ namespace Telvovio.General
 
     public sealed class GString : GDbType<string>
     {
-        public GString(string value) : this(value, 0)
+        public GString(string value) : base(value, value == null)
         {
         }
 
-        private GString(string value, ushort maxLength) : base(value, value == null)
-        {
-            MaxLength = maxLength;
-        }
-
         /// <summary>
-        /// The column's length limit as the cell's reader passed it; 0 for a value not read from a cell.
-        /// </summary>
-        public ushort MaxLength { get; }
-
-        /// <summary>
-        /// Reads a table cell; trimEnd drops the blanks that pad a fixed-width column.
+        /// Reads a table cell; trimEnd drops the blanks that pad a fixed-width column. maxLength is
+        /// the column's limit, which the datasets leave unchecked.
         /// </summary>
         public static GString Parse(object value, ushort maxLength, bool trimEnd)
         {
             if (IsNullValue(value))
             {
-                return new GString(null, maxLength);
+                return new GString(null);
             }
             string text = Convert.ToString(value, CultureInfo.InvariantCulture);
-            return new GString(trimEnd ? text.TrimEnd(' ') : text, maxLength);
+            return new GString(trimEnd ? text.TrimEnd(' ') : text);
         }
     }
 
