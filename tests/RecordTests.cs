@@ -7,7 +7,7 @@ using Xunit;
 namespace Telvovio.Evz.Interface.Tests
 {
     /// <summary>
-    /// Jobs 6 and 7: the detail-screen defaults and the values written in the attributes.
+    /// The detail-screen defaults and the values written in the attributes.
     /// </summary>
     public class RecordTests
     {

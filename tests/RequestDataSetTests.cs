@@ -10,7 +10,7 @@ using Xunit;
 namespace Telvovio.Evz.Interface.Tests
 {
     /// <summary>
-    /// Jobs 1-4: each request dataset takes rows, gives their typed values back and travels as XML.
+    /// Each request dataset takes rows, gives their typed values back and travels as XML.
     /// </summary>
     public class RequestDataSetTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace Telvovio.Evz.Interface.Tests
 {
     /// <summary>
-    /// Job 5: a server makes the response row that ZalozAZ, VratResponseParametry and
+    /// A server makes the response row that ZalozAZ, VratResponseParametry and
     /// VyhodnoceniEtender return in its dataset's typed table.
     /// </summary>
     public class ResponseDataSetTests
