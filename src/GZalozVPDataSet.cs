@@ -963,29 +963,29 @@ namespace Telvovio.Evz.Interface {
                 // argument stays null in the array, and DataRow reads that as the column default,
                 // here DBNull.
                 object[] columnValuesArray = new object[] {
-                        ((ixs_ext != null) ? ((global::Telvovio.General.GDbType)ixs_ext).DbValue : null),
-                        ((ixs_dav != null) ? ((global::Telvovio.General.GDbType)ixs_dav).DbValue : null),
-                        ((id_seg != null) ? ((global::Telvovio.General.GDbType)id_seg).DbValue : null),
-                        ((id_evz != null) ? ((global::Telvovio.General.GDbType)id_evz).DbValue : null),
-                        ((id_cislo != null) ? ((global::Telvovio.General.GDbType)id_cislo).DbValue : null),
-                        ((skp != null) ? ((global::Telvovio.General.GDbType)skp).DbValue : null),
-                        ((mat_cis != null) ? ((global::Telvovio.General.GDbType)mat_cis).DbValue : null),
-                        ((nazev != null) ? ((global::Telvovio.General.GDbType)nazev).DbValue : null),
-                        ((skupina_id != null) ? ((global::Telvovio.General.GDbType)skupina_id).DbValue : null),
-                        ((drh_id != null) ? ((global::Telvovio.General.GDbType)drh_id).DbValue : null),
-                        ((mj != null) ? ((global::Telvovio.General.GDbType)mj).DbValue : null),
-                        ((vyr_cis != null) ? ((global::Telvovio.General.GDbType)vyr_cis).DbValue : null),
-                        ((inv_cis != null) ? ((global::Telvovio.General.GDbType)inv_cis).DbValue : null),
-                        ((kod_pol != null) ? ((global::Telvovio.General.GDbType)kod_pol).DbValue : null),
-                        ((ico != null) ? ((global::Telvovio.General.GDbType)ico).DbValue : null),
-                        ((ucs != null) ? ((global::Telvovio.General.GDbType)ucs).DbValue : null),
-                        ((nks != null) ? ((global::Telvovio.General.GDbType)nks).DbValue : null),
-                        ((nks_zad != null) ? ((global::Telvovio.General.GDbType)nks_zad).DbValue : null),
-                        ((vp_stav != null) ? ((global::Telvovio.General.GDbType)vp_stav).DbValue : null),
-                        ((ixs_dup != null) ? ((global::Telvovio.General.GDbType)ixs_dup).DbValue : null),
-                        ((popis != null) ? ((global::Telvovio.General.GDbType)popis).DbValue : null),
-                        ((m_mj != null) ? ((global::Telvovio.General.GDbType)m_mj).DbValue : null),
-                        ((c_mj != null) ? ((global::Telvovio.General.GDbType)c_mj).DbValue : null)};
+                        ((ixs_ext != null) ? ixs_ext.DbValue : null),
+                        ((ixs_dav != null) ? ixs_dav.DbValue : null),
+                        ((id_seg != null) ? id_seg.DbValue : null),
+                        ((id_evz != null) ? id_evz.DbValue : null),
+                        ((id_cislo != null) ? id_cislo.DbValue : null),
+                        ((skp != null) ? skp.DbValue : null),
+                        ((mat_cis != null) ? mat_cis.DbValue : null),
+                        ((nazev != null) ? nazev.DbValue : null),
+                        ((skupina_id != null) ? skupina_id.DbValue : null),
+                        ((drh_id != null) ? drh_id.DbValue : null),
+                        ((mj != null) ? mj.DbValue : null),
+                        ((vyr_cis != null) ? vyr_cis.DbValue : null),
+                        ((inv_cis != null) ? inv_cis.DbValue : null),
+                        ((kod_pol != null) ? kod_pol.DbValue : null),
+                        ((ico != null) ? ico.DbValue : null),
+                        ((ucs != null) ? ucs.DbValue : null),
+                        ((nks != null) ? nks.DbValue : null),
+                        ((nks_zad != null) ? nks_zad.DbValue : null),
+                        ((vp_stav != null) ? vp_stav.DbValue : null),
+                        ((ixs_dup != null) ? ixs_dup.DbValue : null),
+                        ((popis != null) ? popis.DbValue : null),
+                        ((m_mj != null) ? m_mj.DbValue : null),
+                        ((c_mj != null) ? c_mj.DbValue : null)};
                 // All values go in as one ItemArray assignment. A value of the wrong type or over
                 // MaxLength makes the assignment throw before the row is added.
                 rowGZalozVPRow.ItemArray = columnValuesArray;
@@ -1042,26 +1042,26 @@ namespace Telvovio.Evz.Interface {
                 set {
                     // The current value is read first, so the setter can skip a write that would
                     // change nothing.
-                    object __vAssignTmp__src = this[this.tableGZalozVP.ixs_extColumn];
+                    object oldValue = this[this.tableGZalozVP.ixs_extColumn];
                     // A null reference and a value whose IsNull is true are treated alike: both
                     // clear the column to DBNull.
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
+                                || value.IsNull)) {
                         // DBNull is written only when the column is not already DBNull, so no
                         // change event fires and the row state stays the same.
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.ixs_extColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
+                        string newValue = value.BaseValue;
                         // The type check comes before the cast, so a stored DBNull counts as
                         // changed instead of throwing InvalidCastException.
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
                             // The new value is written only when it differs, which avoids change
                             // events and moving the row to Modified.
-                            this[this.tableGZalozVP.ixs_extColumn] = __vAssignTmp__dest;
+                            this[this.tableGZalozVP.ixs_extColumn] = newValue;
                         }
                     }
                 }
@@ -1074,18 +1074,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.ixs_davColumn], ((ushort)(this.tableGZalozVP.ixs_davColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.ixs_davColumn];
+                    object oldValue = this[this.tableGZalozVP.ixs_davColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.ixs_davColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.ixs_davColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.ixs_davColumn] = newValue;
                         }
                     }
                 }
@@ -1098,18 +1098,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.id_segColumn], ((ushort)(this.tableGZalozVP.id_segColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.id_segColumn];
+                    object oldValue = this[this.tableGZalozVP.id_segColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.id_segColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.id_segColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.id_segColumn] = newValue;
                         }
                     }
                 }
@@ -1122,18 +1122,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.id_evzColumn], ((ushort)(this.tableGZalozVP.id_evzColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.id_evzColumn];
+                    object oldValue = this[this.tableGZalozVP.id_evzColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.id_evzColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.id_evzColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.id_evzColumn] = newValue;
                         }
                     }
                 }
@@ -1146,18 +1146,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.id_cisloColumn], ((ushort)(this.tableGZalozVP.id_cisloColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.id_cisloColumn];
+                    object oldValue = this[this.tableGZalozVP.id_cisloColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.id_cisloColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.id_cisloColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.id_cisloColumn] = newValue;
                         }
                     }
                 }
@@ -1170,18 +1170,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.skpColumn], ((ushort)(this.tableGZalozVP.skpColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.skpColumn];
+                    object oldValue = this[this.tableGZalozVP.skpColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.skpColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.skpColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.skpColumn] = newValue;
                         }
                     }
                 }
@@ -1194,18 +1194,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.mat_cisColumn], ((ushort)(this.tableGZalozVP.mat_cisColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.mat_cisColumn];
+                    object oldValue = this[this.tableGZalozVP.mat_cisColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.mat_cisColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.mat_cisColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.mat_cisColumn] = newValue;
                         }
                     }
                 }
@@ -1218,18 +1218,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.nazevColumn], ((ushort)(this.tableGZalozVP.nazevColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.nazevColumn];
+                    object oldValue = this[this.tableGZalozVP.nazevColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.nazevColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.nazevColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.nazevColumn] = newValue;
                         }
                     }
                 }
@@ -1243,20 +1243,20 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableGZalozVP.skupina_idColumn]);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.skupina_idColumn];
+                    object oldValue = this[this.tableGZalozVP.skupina_idColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.skupina_idColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short __vAssignTmp__dest = value.BaseValue;
+                        short newValue = value.BaseValue;
                         // A stored DBNull fails the type check and is overwritten. An equal short
                         // value is left untouched.
-                        if (((__vAssignTmp__src.GetType() != typeof(short)) 
-                                    || (__vAssignTmp__dest != ((short)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.skupina_idColumn] = __vAssignTmp__dest;
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableGZalozVP.skupina_idColumn] = newValue;
                         }
                     }
                 }
@@ -1268,18 +1268,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableGZalozVP.drh_idColumn]);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.drh_idColumn];
+                    object oldValue = this[this.tableGZalozVP.drh_idColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.drh_idColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(short)) 
-                                    || (__vAssignTmp__dest != ((short)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.drh_idColumn] = __vAssignTmp__dest;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableGZalozVP.drh_idColumn] = newValue;
                         }
                     }
                 }
@@ -1292,18 +1292,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.mjColumn], ((ushort)(this.tableGZalozVP.mjColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.mjColumn];
+                    object oldValue = this[this.tableGZalozVP.mjColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.mjColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.mjColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.mjColumn] = newValue;
                         }
                     }
                 }
@@ -1316,18 +1316,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.vyr_cisColumn], ((ushort)(this.tableGZalozVP.vyr_cisColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.vyr_cisColumn];
+                    object oldValue = this[this.tableGZalozVP.vyr_cisColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.vyr_cisColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.vyr_cisColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.vyr_cisColumn] = newValue;
                         }
                     }
                 }
@@ -1340,18 +1340,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.inv_cisColumn], ((ushort)(this.tableGZalozVP.inv_cisColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.inv_cisColumn];
+                    object oldValue = this[this.tableGZalozVP.inv_cisColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.inv_cisColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.inv_cisColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.inv_cisColumn] = newValue;
                         }
                     }
                 }
@@ -1364,18 +1364,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.kod_polColumn], ((ushort)(this.tableGZalozVP.kod_polColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.kod_polColumn];
+                    object oldValue = this[this.tableGZalozVP.kod_polColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.kod_polColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.kod_polColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.kod_polColumn] = newValue;
                         }
                     }
                 }
@@ -1388,18 +1388,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.icoColumn], ((ushort)(this.tableGZalozVP.icoColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.icoColumn];
+                    object oldValue = this[this.tableGZalozVP.icoColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.icoColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.icoColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.icoColumn] = newValue;
                         }
                     }
                 }
@@ -1412,18 +1412,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.ucsColumn], ((ushort)(this.tableGZalozVP.ucsColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.ucsColumn];
+                    object oldValue = this[this.tableGZalozVP.ucsColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.ucsColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.ucsColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.ucsColumn] = newValue;
                         }
                     }
                 }
@@ -1436,18 +1436,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.nksColumn], ((ushort)(this.tableGZalozVP.nksColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.nksColumn];
+                    object oldValue = this[this.tableGZalozVP.nksColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.nksColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.nksColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.nksColumn] = newValue;
                         }
                     }
                 }
@@ -1460,18 +1460,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.nks_zadColumn], ((ushort)(this.tableGZalozVP.nks_zadColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.nks_zadColumn];
+                    object oldValue = this[this.tableGZalozVP.nks_zadColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.nks_zadColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.nks_zadColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.nks_zadColumn] = newValue;
                         }
                     }
                 }
@@ -1485,18 +1485,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GInt16.Parse(this[this.tableGZalozVP.vp_stavColumn]);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.vp_stavColumn];
+                    object oldValue = this[this.tableGZalozVP.vp_stavColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.vp_stavColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        short __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(short)) 
-                                    || (__vAssignTmp__dest != ((short)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.vp_stavColumn] = __vAssignTmp__dest;
+                        short newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(short)) 
+                                    || (newValue != ((short)(oldValue))))) {
+                            this[this.tableGZalozVP.vp_stavColumn] = newValue;
                         }
                     }
                 }
@@ -1509,18 +1509,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.ixs_dupColumn], ((ushort)(this.tableGZalozVP.ixs_dupColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.ixs_dupColumn];
+                    object oldValue = this[this.tableGZalozVP.ixs_dupColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.ixs_dupColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.ixs_dupColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.ixs_dupColumn] = newValue;
                         }
                     }
                 }
@@ -1533,18 +1533,18 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GString.Parse(this[this.tableGZalozVP.popisColumn], ((ushort)(this.tableGZalozVP.popisColumn.MaxLength)), true);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.popisColumn];
+                    object oldValue = this[this.tableGZalozVP.popisColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.popisColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        string __vAssignTmp__dest = value.BaseValue;
-                        if (((__vAssignTmp__src.GetType() != typeof(string)) 
-                                    || (__vAssignTmp__dest != ((string)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.popisColumn] = __vAssignTmp__dest;
+                        string newValue = value.BaseValue;
+                        if (((oldValue.GetType() != typeof(string)) 
+                                    || (newValue != ((string)(oldValue))))) {
+                            this[this.tableGZalozVP.popisColumn] = newValue;
                         }
                     }
                 }
@@ -1557,20 +1557,20 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GDecimal.Parse(this[this.tableGZalozVP.m_mjColumn]);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.m_mjColumn];
+                    object oldValue = this[this.tableGZalozVP.m_mjColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.m_mjColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        decimal __vAssignTmp__dest = value.BaseValue;
+                        decimal newValue = value.BaseValue;
                         // Decimals are compared by value, so 1.0 and 1.00 count as equal and the
                         // write is skipped.
-                        if (((__vAssignTmp__src.GetType() != typeof(decimal)) 
-                                    || (__vAssignTmp__dest != ((decimal)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.m_mjColumn] = __vAssignTmp__dest;
+                        if (((oldValue.GetType() != typeof(decimal)) 
+                                    || (newValue != ((decimal)(oldValue))))) {
+                            this[this.tableGZalozVP.m_mjColumn] = newValue;
                         }
                     }
                 }
@@ -1582,20 +1582,20 @@ namespace Telvovio.Evz.Interface {
                     return global::Telvovio.General.GDecimal.Parse(this[this.tableGZalozVP.c_mjColumn]);
                 }
                 set {
-                    object __vAssignTmp__src = this[this.tableGZalozVP.c_mjColumn];
+                    object oldValue = this[this.tableGZalozVP.c_mjColumn];
                     if (((value == null) 
-                                || ((global::Telvovio.General.GDbType)value).IsNull)) {
-                        if ((__vAssignTmp__src != global::System.DBNull.Value)) {
+                                || value.IsNull)) {
+                        if ((oldValue != global::System.DBNull.Value)) {
                             this[this.tableGZalozVP.c_mjColumn] = global::System.DBNull.Value;
                         }
                     }
                     else {
-                        decimal __vAssignTmp__dest = value.BaseValue;
+                        decimal newValue = value.BaseValue;
                         // Same value comparison as m_mj: a change only in decimal scale is not
                         // written.
-                        if (((__vAssignTmp__src.GetType() != typeof(decimal)) 
-                                    || (__vAssignTmp__dest != ((decimal)(__vAssignTmp__src))))) {
-                            this[this.tableGZalozVP.c_mjColumn] = __vAssignTmp__dest;
+                        if (((oldValue.GetType() != typeof(decimal)) 
+                                    || (newValue != ((decimal)(oldValue))))) {
+                            this[this.tableGZalozVP.c_mjColumn] = newValue;
                         }
                     }
                 }
