@@ -1131,20 +1131,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.ixs_extColumn], (ushort)tableGZalozAZ.ixs_extColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.ixs_extColumn];
+                    object oldValue = this[this.tableGZalozAZ.ixs_extColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.ixs_extColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.ixs_extColumn] = set;
+                        this[this.tableGZalozAZ.ixs_extColumn] = newValue;
                     }
                 }
             }
@@ -1156,20 +1156,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.ixs_davColumn], (ushort)tableGZalozAZ.ixs_davColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.ixs_davColumn];
+                    object oldValue = this[this.tableGZalozAZ.ixs_davColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.ixs_davColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.ixs_davColumn] = set;
+                        this[this.tableGZalozAZ.ixs_davColumn] = newValue;
                     }
                 }
             }
@@ -1181,20 +1181,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.id_segColumn], (ushort)tableGZalozAZ.id_segColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.id_segColumn];
+                    object oldValue = this[this.tableGZalozAZ.id_segColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.id_segColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.id_segColumn] = set;
+                        this[this.tableGZalozAZ.id_segColumn] = newValue;
                     }
                 }
             }
@@ -1206,20 +1206,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.ucsColumn], (ushort)tableGZalozAZ.ucsColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.ucsColumn];
+                    object oldValue = this[this.tableGZalozAZ.ucsColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.ucsColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.ucsColumn] = set;
+                        this[this.tableGZalozAZ.ucsColumn] = newValue;
                     }
                 }
             }
@@ -1231,20 +1231,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.id_evzColumn], (ushort)tableGZalozAZ.id_evzColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.id_evzColumn];
+                    object oldValue = this[this.tableGZalozAZ.id_evzColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.id_evzColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.id_evzColumn] = set;
+                        this[this.tableGZalozAZ.id_evzColumn] = newValue;
                     }
                 }
             }
@@ -1256,20 +1256,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.id_zadavColumn], (ushort)tableGZalozAZ.id_zadavColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.id_zadavColumn];
+                    object oldValue = this[this.tableGZalozAZ.id_zadavColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.id_zadavColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.id_zadavColumn] = set;
+                        this[this.tableGZalozAZ.id_zadavColumn] = newValue;
                     }
                 }
             }
@@ -1281,20 +1281,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.ac_ver_zakColumn], (ushort)tableGZalozAZ.ac_ver_zakColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.ac_ver_zakColumn];
+                    object oldValue = this[this.tableGZalozAZ.ac_ver_zakColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.ac_ver_zakColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.ac_ver_zakColumn] = set;
+                        this[this.tableGZalozAZ.ac_ver_zakColumn] = newValue;
                     }
                 }
             }
@@ -1306,20 +1306,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.ac_agColumn], (ushort)tableGZalozAZ.ac_agColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.ac_agColumn];
+                    object oldValue = this[this.tableGZalozAZ.ac_agColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.ac_agColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.ac_agColumn] = set;
+                        this[this.tableGZalozAZ.ac_agColumn] = newValue;
                     }
                 }
             }
@@ -1331,20 +1331,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.ixp_denColumn], (ushort)tableGZalozAZ.ixp_denColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.ixp_denColumn];
+                    object oldValue = this[this.tableGZalozAZ.ixp_denColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.ixp_denColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.ixp_denColumn] = set;
+                        this[this.tableGZalozAZ.ixp_denColumn] = newValue;
                     }
                 }
             }
@@ -1356,20 +1356,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.nazevColumn], (ushort)tableGZalozAZ.nazevColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.nazevColumn];
+                    object oldValue = this[this.tableGZalozAZ.nazevColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.nazevColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.nazevColumn] = set;
+                        this[this.tableGZalozAZ.nazevColumn] = newValue;
                     }
                 }
             }
@@ -1380,20 +1380,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.s_vzColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.s_vzColumn];
+                    object oldValue = this[this.tableGZalozAZ.s_vzColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.s_vzColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.s_vzColumn] = set;
+                        this[this.tableGZalozAZ.s_vzColumn] = newValue;
                     }
                 }
             }
@@ -1405,20 +1405,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.cis_realColumn], (ushort)tableGZalozAZ.cis_realColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.cis_realColumn];
+                    object oldValue = this[this.tableGZalozAZ.cis_realColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.cis_realColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.cis_realColumn] = set;
+                        this[this.tableGZalozAZ.cis_realColumn] = newValue;
                     }
                 }
             }
@@ -1430,20 +1430,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.id_fun_kompColumn], (ushort)tableGZalozAZ.id_fun_kompColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.id_fun_kompColumn];
+                    object oldValue = this[this.tableGZalozAZ.id_fun_kompColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.id_fun_kompColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.id_fun_kompColumn] = set;
+                        this[this.tableGZalozAZ.id_fun_kompColumn] = newValue;
                     }
                 }
             }
@@ -1455,20 +1455,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.nksColumn], (ushort)tableGZalozAZ.nksColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.nksColumn];
+                    object oldValue = this[this.tableGZalozAZ.nksColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.nksColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.nksColumn] = set;
+                        this[this.tableGZalozAZ.nksColumn] = newValue;
                     }
                 }
             }
@@ -1480,20 +1480,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.id_fun_aktColumn], (ushort)tableGZalozAZ.id_fun_aktColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.id_fun_aktColumn];
+                    object oldValue = this[this.tableGZalozAZ.id_fun_aktColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.id_fun_aktColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.id_fun_aktColumn] = set;
+                        this[this.tableGZalozAZ.id_fun_aktColumn] = newValue;
                     }
                 }
             }
@@ -1504,20 +1504,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.rok_zalColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.rok_zalColumn];
+                    object oldValue = this[this.tableGZalozAZ.rok_zalColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.rok_zalColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.rok_zalColumn] = set;
+                        this[this.tableGZalozAZ.rok_zalColumn] = newValue;
                     }
                 }
             }
@@ -1528,20 +1528,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableGZalozAZ.dat_priColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.dat_priColumn];
+                    object oldValue = this[this.tableGZalozAZ.dat_priColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.dat_priColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    global::System.DateTime set = (global::System.DateTime) value.BaseValue;
-                    if (toSet.GetType()!=typeof(global::System.DateTime) || set != (global::System.DateTime)toSet)
+                    global::System.DateTime newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(global::System.DateTime) || newValue != (global::System.DateTime)oldValue)
                     {
-                        this[this.tableGZalozAZ.dat_priColumn] = set;
+                        this[this.tableGZalozAZ.dat_priColumn] = newValue;
                     }
                 }
             }
@@ -1552,20 +1552,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableGZalozAZ.dat_zadColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.dat_zadColumn];
+                    object oldValue = this[this.tableGZalozAZ.dat_zadColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.dat_zadColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    global::System.DateTime set = (global::System.DateTime) value.BaseValue;
-                    if (toSet.GetType()!=typeof(global::System.DateTime) || set != (global::System.DateTime)toSet)
+                    global::System.DateTime newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(global::System.DateTime) || newValue != (global::System.DateTime)oldValue)
                     {
-                        this[this.tableGZalozAZ.dat_zadColumn] = set;
+                        this[this.tableGZalozAZ.dat_zadColumn] = newValue;
                     }
                 }
             }
@@ -1576,20 +1576,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableGZalozAZ.dat_uzaColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.dat_uzaColumn];
+                    object oldValue = this[this.tableGZalozAZ.dat_uzaColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.dat_uzaColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    global::System.DateTime set = (global::System.DateTime) value.BaseValue;
-                    if (toSet.GetType()!=typeof(global::System.DateTime) || set != (global::System.DateTime)toSet)
+                    global::System.DateTime newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(global::System.DateTime) || newValue != (global::System.DateTime)oldValue)
                     {
-                        this[this.tableGZalozAZ.dat_uzaColumn] = set;
+                        this[this.tableGZalozAZ.dat_uzaColumn] = newValue;
                     }
                 }
             }
@@ -1600,20 +1600,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.popisColumn], (ushort)tableGZalozAZ.popisColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.popisColumn];
+                    object oldValue = this[this.tableGZalozAZ.popisColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.popisColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.popisColumn] = set;
+                        this[this.tableGZalozAZ.popisColumn] = newValue;
                     }
                 }
             }
@@ -1625,20 +1625,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.soutezColumn], (ushort)tableGZalozAZ.soutezColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.soutezColumn];
+                    object oldValue = this[this.tableGZalozAZ.soutezColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.soutezColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.soutezColumn] = set;
+                        this[this.tableGZalozAZ.soutezColumn] = newValue;
                     }
                 }
             }
@@ -1650,20 +1650,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.druh_rizColumn], (ushort)tableGZalozAZ.druh_rizColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.druh_rizColumn];
+                    object oldValue = this[this.tableGZalozAZ.druh_rizColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.druh_rizColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.druh_rizColumn] = set;
+                        this[this.tableGZalozAZ.druh_rizColumn] = newValue;
                     }
                 }
             }
@@ -1675,20 +1675,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.typ_rerColumn], (ushort)tableGZalozAZ.typ_rerColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.typ_rerColumn];
+                    object oldValue = this[this.tableGZalozAZ.typ_rerColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.typ_rerColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.typ_rerColumn] = set;
+                        this[this.tableGZalozAZ.typ_rerColumn] = newValue;
                     }
                 }
             }
@@ -1699,20 +1699,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.pred_urcColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.pred_urcColumn];
+                    object oldValue = this[this.tableGZalozAZ.pred_urcColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.pred_urcColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.pred_urcColumn] = set;
+                        this[this.tableGZalozAZ.pred_urcColumn] = newValue;
                     }
                 }
             }
@@ -1723,20 +1723,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.rezim_priColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.rezim_priColumn];
+                    object oldValue = this[this.tableGZalozAZ.rezim_priColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.rezim_priColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.rezim_priColumn] = set;
+                        this[this.tableGZalozAZ.rezim_priColumn] = newValue;
                     }
                 }
             }
@@ -1747,20 +1747,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.cis_duzColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.cis_duzColumn];
+                    object oldValue = this[this.tableGZalozAZ.cis_duzColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.cis_duzColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.cis_duzColumn] = set;
+                        this[this.tableGZalozAZ.cis_duzColumn] = newValue;
                     }
                 }
             }
@@ -1771,20 +1771,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableGZalozAZ.dat_zvzColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.dat_zvzColumn];
+                    object oldValue = this[this.tableGZalozAZ.dat_zvzColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.dat_zvzColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    global::System.DateTime set = (global::System.DateTime) value.BaseValue;
-                    if (toSet.GetType()!=typeof(global::System.DateTime) || set != (global::System.DateTime)toSet)
+                    global::System.DateTime newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(global::System.DateTime) || newValue != (global::System.DateTime)oldValue)
                     {
-                        this[this.tableGZalozAZ.dat_zvzColumn] = set;
+                        this[this.tableGZalozAZ.dat_zvzColumn] = newValue;
                     }
                 }
             }
@@ -1796,20 +1796,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.cj_vzColumn], (ushort)tableGZalozAZ.cj_vzColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.cj_vzColumn];
+                    object oldValue = this[this.tableGZalozAZ.cj_vzColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.cj_vzColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.cj_vzColumn] = set;
+                        this[this.tableGZalozAZ.cj_vzColumn] = newValue;
                     }
                 }
             }
@@ -1820,20 +1820,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.poznamkaColumn], (ushort)tableGZalozAZ.poznamkaColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.poznamkaColumn];
+                    object oldValue = this[this.tableGZalozAZ.poznamkaColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.poznamkaColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.poznamkaColumn] = set;
+                        this[this.tableGZalozAZ.poznamkaColumn] = newValue;
                     }
                 }
             }
@@ -1844,20 +1844,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDecimal.Parse(this[this.tableGZalozAZ.c_psColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.c_psColumn];
+                    object oldValue = this[this.tableGZalozAZ.c_psColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.c_psColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    decimal set = (decimal) value.BaseValue;
-                    if (toSet.GetType()!=typeof(decimal) || set != (decimal)toSet)
+                    decimal newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(decimal) || newValue != (decimal)oldValue)
                     {
-                        this[this.tableGZalozAZ.c_psColumn] = set;
+                        this[this.tableGZalozAZ.c_psColumn] = newValue;
                     }
                 }
             }
@@ -1868,20 +1868,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDecimal.Parse(this[this.tableGZalozAZ.c_planColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.c_planColumn];
+                    object oldValue = this[this.tableGZalozAZ.c_planColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.c_planColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    decimal set = (decimal) value.BaseValue;
-                    if (toSet.GetType()!=typeof(decimal) || set != (decimal)toSet)
+                    decimal newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(decimal) || newValue != (decimal)oldValue)
                     {
-                        this[this.tableGZalozAZ.c_planColumn] = set;
+                        this[this.tableGZalozAZ.c_planColumn] = newValue;
                     }
                 }
             }
@@ -1892,20 +1892,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDecimal.Parse(this[this.tableGZalozAZ.c_schColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.c_schColumn];
+                    object oldValue = this[this.tableGZalozAZ.c_schColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.c_schColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    decimal set = (decimal) value.BaseValue;
-                    if (toSet.GetType()!=typeof(decimal) || set != (decimal)toSet)
+                    decimal newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(decimal) || newValue != (decimal)oldValue)
                     {
-                        this[this.tableGZalozAZ.c_schColumn] = set;
+                        this[this.tableGZalozAZ.c_schColumn] = newValue;
                     }
                 }
             }
@@ -1916,20 +1916,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.fin_odColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.fin_odColumn];
+                    object oldValue = this[this.tableGZalozAZ.fin_odColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.fin_odColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.fin_odColumn] = set;
+                        this[this.tableGZalozAZ.fin_odColumn] = newValue;
                     }
                 }
             }
@@ -1940,20 +1940,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.fin_doColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.fin_doColumn];
+                    object oldValue = this[this.tableGZalozAZ.fin_doColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.fin_doColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.fin_doColumn] = set;
+                        this[this.tableGZalozAZ.fin_doColumn] = newValue;
                     }
                 }
             }
@@ -1964,20 +1964,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.typ_finColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.typ_finColumn];
+                    object oldValue = this[this.tableGZalozAZ.typ_finColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.typ_finColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.typ_finColumn] = set;
+                        this[this.tableGZalozAZ.typ_finColumn] = newValue;
                     }
                 }
             }
@@ -1988,20 +1988,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableGZalozAZ.dat_zveColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.dat_zveColumn];
+                    object oldValue = this[this.tableGZalozAZ.dat_zveColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.dat_zveColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    global::System.DateTime set = (global::System.DateTime) value.BaseValue;
-                    if (toSet.GetType()!=typeof(global::System.DateTime) || set != (global::System.DateTime)toSet)
+                    global::System.DateTime newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(global::System.DateTime) || newValue != (global::System.DateTime)oldValue)
                     {
-                        this[this.tableGZalozAZ.dat_zveColumn] = set;
+                        this[this.tableGZalozAZ.dat_zveColumn] = newValue;
                     }
                 }
             }
@@ -2012,20 +2012,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableGZalozAZ.dat_veuColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.dat_veuColumn];
+                    object oldValue = this[this.tableGZalozAZ.dat_veuColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.dat_veuColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    global::System.DateTime set = (global::System.DateTime) value.BaseValue;
-                    if (toSet.GetType()!=typeof(global::System.DateTime) || set != (global::System.DateTime)toSet)
+                    global::System.DateTime newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(global::System.DateTime) || newValue != (global::System.DateTime)oldValue)
                     {
-                        this[this.tableGZalozAZ.dat_veuColumn] = set;
+                        this[this.tableGZalozAZ.dat_veuColumn] = newValue;
                     }
                 }
             }
@@ -2036,20 +2036,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDateTime.Parse(this[this.tableGZalozAZ.dat_lhuColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.dat_lhuColumn];
+                    object oldValue = this[this.tableGZalozAZ.dat_lhuColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.dat_lhuColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    global::System.DateTime set = (global::System.DateTime) value.BaseValue;
-                    if (toSet.GetType()!=typeof(global::System.DateTime) || set != (global::System.DateTime)toSet)
+                    global::System.DateTime newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(global::System.DateTime) || newValue != (global::System.DateTime)oldValue)
                     {
-                        this[this.tableGZalozAZ.dat_lhuColumn] = set;
+                        this[this.tableGZalozAZ.dat_lhuColumn] = newValue;
                     }
                 }
             }
@@ -2061,20 +2061,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.mena_sisColumn], (ushort)tableGZalozAZ.mena_sisColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.mena_sisColumn];
+                    object oldValue = this[this.tableGZalozAZ.mena_sisColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.mena_sisColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.mena_sisColumn] = set;
+                        this[this.tableGZalozAZ.mena_sisColumn] = newValue;
                     }
                 }
             }
@@ -2085,20 +2085,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt16.Parse(this[this.tableGZalozAZ.sta_veuColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.sta_veuColumn];
+                    object oldValue = this[this.tableGZalozAZ.sta_veuColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.sta_veuColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    short set = (short) value.BaseValue;
-                    if (toSet.GetType()!=typeof(short) || set != (short)toSet)
+                    short newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(short) || newValue != (short)oldValue)
                     {
-                        this[this.tableGZalozAZ.sta_veuColumn] = set;
+                        this[this.tableGZalozAZ.sta_veuColumn] = newValue;
                     }
                 }
             }
@@ -2110,20 +2110,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.misto_plColumn], (ushort)tableGZalozAZ.misto_plColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.misto_plColumn];
+                    object oldValue = this[this.tableGZalozAZ.misto_plColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.misto_plColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.misto_plColumn] = set;
+                        this[this.tableGZalozAZ.misto_plColumn] = newValue;
                     }
                 }
             }
@@ -2134,20 +2134,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDecimal.Parse(this[this.tableGZalozAZ.c_rea_bezColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.c_rea_bezColumn];
+                    object oldValue = this[this.tableGZalozAZ.c_rea_bezColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.c_rea_bezColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    decimal set = (decimal) value.BaseValue;
-                    if (toSet.GetType()!=typeof(decimal) || set != (decimal)toSet)
+                    decimal newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(decimal) || newValue != (decimal)oldValue)
                     {
-                        this[this.tableGZalozAZ.c_rea_bezColumn] = set;
+                        this[this.tableGZalozAZ.c_rea_bezColumn] = newValue;
                     }
                 }
             }
@@ -2158,20 +2158,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GDecimal.Parse(this[this.tableGZalozAZ.c_rea_sColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.c_rea_sColumn];
+                    object oldValue = this[this.tableGZalozAZ.c_rea_sColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.c_rea_sColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    decimal set = (decimal) value.BaseValue;
-                    if (toSet.GetType()!=typeof(decimal) || set != (decimal)toSet)
+                    decimal newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(decimal) || newValue != (decimal)oldValue)
                     {
-                        this[this.tableGZalozAZ.c_rea_sColumn] = set;
+                        this[this.tableGZalozAZ.c_rea_sColumn] = newValue;
                     }
                 }
             }
@@ -2182,20 +2182,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GInt32.Parse(this[this.tableGZalozAZ.poc_vyzColumn]);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.poc_vyzColumn];
+                    object oldValue = this[this.tableGZalozAZ.poc_vyzColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.poc_vyzColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    int set = (int) value.BaseValue;
-                    if (toSet.GetType()!=typeof(int) || set != (int)toSet)
+                    int newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(int) || newValue != (int)oldValue)
                     {
-                        this[this.tableGZalozAZ.poc_vyzColumn] = set;
+                        this[this.tableGZalozAZ.poc_vyzColumn] = newValue;
                     }
                 }
             }
@@ -2207,20 +2207,20 @@ namespace Telvovio.Evz.Interface {
                     return Telvovio.General.GString.Parse(this[this.tableGZalozAZ.id_dokladu_nadColumn], (ushort)tableGZalozAZ.id_dokladu_nadColumn.MaxLength, true);
                 }
                 set {
-                    object toSet = this[this.tableGZalozAZ.id_dokladu_nadColumn];
+                    object oldValue = this[this.tableGZalozAZ.id_dokladu_nadColumn];
                     if ((value==null || value.IsNull))
                     {
-                        if ((toSet!=global::System.DBNull.Value)) 
+                        if ((oldValue!=global::System.DBNull.Value)) 
                         {
                             this[this.tableGZalozAZ.id_dokladu_nadColumn] = global::System.DBNull.Value;
                         }
                         return;
                     }
 
-                    string set = (string) value.BaseValue;
-                    if (toSet.GetType()!=typeof(string) || set != (string)toSet)
+                    string newValue = value.BaseValue;
+                    if (oldValue.GetType()!=typeof(string) || newValue != (string)oldValue)
                     {
-                        this[this.tableGZalozAZ.id_dokladu_nadColumn] = set;
+                        this[this.tableGZalozAZ.id_dokladu_nadColumn] = newValue;
                     }
                 }
             }
