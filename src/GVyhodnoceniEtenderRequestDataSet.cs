@@ -795,49 +795,49 @@ namespace Telvovio.Evz.Interface {
                 // columns that breaks the AllowDBNull rule whenever constraints are checked.
                 object[] columnValuesArray = new object[] {
                         ((ixs_ext != null)
-                            ? ((object)(ixs_ext.DbValue))
+                            ? ixs_ext.DbValue
                             : null),
                         ((ixs_dav != null)
-                            ? ((object)(ixs_dav.DbValue))
+                            ? ixs_dav.DbValue
                             : null),
                         ((id_seg != null)
-                            ? ((object)(id_seg.DbValue))
+                            ? id_seg.DbValue
                             : null),
                         ((ucs != null)
-                            ? ((object)(ucs.DbValue))
+                            ? ucs.DbValue
                             : null),
                         ((id_evz != null)
-                            ? ((object)(id_evz.DbValue))
+                            ? id_evz.DbValue
                             : null),
                         ((id_zadav != null)
-                            ? ((object)(id_zadav.DbValue))
+                            ? id_zadav.DbValue
                             : null),
                         ((id_nab != null)
-                            ? ((object)(id_nab.DbValue))
+                            ? id_nab.DbValue
                             : null),
                         ((ixs_esu != null)
-                            ? ((object)(ixs_esu.DbValue))
+                            ? ixs_esu.DbValue
                             : null),
                         ((dat_prij_pod != null)
-                            ? ((object)(dat_prij_pod.DbValue))
+                            ? dat_prij_pod.DbValue
                             : null),
                         ((dat_vyh != null)
-                            ? ((object)(dat_vyh.DbValue))
+                            ? dat_vyh.DbValue
                             : null),
                         ((c_nav_bez != null)
-                            ? ((object)(c_nav_bez.DbValue))
+                            ? c_nav_bez.DbValue
                             : null),
                         ((c_nav_s != null)
-                            ? ((object)(c_nav_s.DbValue))
+                            ? c_nav_s.DbValue
                             : null),
                         ((saz_dph != null)
-                            ? ((object)(saz_dph.DbValue))
+                            ? saz_dph.DbValue
                             : null),
                         ((s_ess_ext != null)
-                            ? ((object)(s_ess_ext.DbValue))
+                            ? s_ess_ext.DbValue
                             : null),
                         ((poc_vyz != null)
-                            ? ((object)(poc_vyz.DbValue))
+                            ? poc_vyz.DbValue
                             : null)};
                 // All values are assigned in one ItemArray step while the row is still detached,
                 // so RowChanged is raised only once, by the Add below.

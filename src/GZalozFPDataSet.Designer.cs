@@ -976,115 +976,115 @@ namespace Telvovio.Evz.Interface {
                 object[] columnValuesArray = new object[] {
                         ((ixs_ext == null) 
                             ? null
-                            : ((object)ixs_ext.DbValue)),
+                            : ixs_ext.DbValue),
                         ((ixs_dav == null) 
                             ? null
-                            : ((object)ixs_dav.DbValue)),
+                            : ixs_dav.DbValue),
                         ((id_seg == null) 
                             ? null
-                            : ((object)id_seg.DbValue)),
+                            : id_seg.DbValue),
                         ((id_evz == null) 
                             ? null
-                            : ((object)id_evz.DbValue)),
+                            : id_evz.DbValue),
                         ((id_cislo == null) 
                             ? null
-                            : ((object)id_cislo.DbValue)),
+                            : id_cislo.DbValue),
                         ((rok == null) 
                             ? null
-                            : ((object)rok.DbValue)),
+                            : rok.DbValue),
                         ((cis_pol_pla == null) 
                             ? null
-                            : ((object)cis_pol_pla.DbValue)),
+                            : cis_pol_pla.DbValue),
                         ((popis == null) 
                             ? null
-                            : ((object)popis.DbValue)),
+                            : popis.DbValue),
                         ((c == null) 
                             ? null
-                            : ((object)c.DbValue)),
+                            : c.DbValue),
                         ((bu_vl == null) 
                             ? null
-                            : ((object)bu_vl.DbValue)),
+                            : bu_vl.DbValue),
                         ((sk_vl == null) 
                             ? null
-                            : ((object)sk_vl.DbValue)),
+                            : sk_vl.DbValue),
                         ((nks == null) 
                             ? null
-                            : ((object)nks.DbValue)),
+                            : nks.DbValue),
                         ((uea_rr == null) 
                             ? null
-                            : ((object)uea_rr.DbValue)),
+                            : uea_rr.DbValue),
                         ((ueb_rr == null) 
                             ? null
-                            : ((object)ueb_rr.DbValue)),
+                            : ueb_rr.DbValue),
                         ((uec == null) 
                             ? null
-                            : ((object)uec.DbValue)),
+                            : uec.DbValue),
                         ((ued == null) 
                             ? null
-                            : ((object)ued.DbValue)),
+                            : ued.DbValue),
                         ((uee == null) 
                             ? null
-                            : ((object)uee.DbValue)),
+                            : uee.DbValue),
                         ((uef == null) 
                             ? null
-                            : ((object)uef.DbValue)),
+                            : uef.DbValue),
                         ((ueg == null) 
                             ? null
-                            : ((object)ueg.DbValue)),
+                            : ueg.DbValue),
                         ((ueh == null) 
                             ? null
-                            : ((object)ueh.DbValue)),
+                            : ueh.DbValue),
                         ((uei == null) 
                             ? null
-                            : ((object)uei.DbValue)),
+                            : uei.DbValue),
                         ((uej == null) 
                             ? null
-                            : ((object)uej.DbValue)),
+                            : uej.DbValue),
                         ((uek == null) 
                             ? null
-                            : ((object)uek.DbValue)),
+                            : uek.DbValue),
                         ((uel == null) 
                             ? null
-                            : ((object)uel.DbValue)),
+                            : uel.DbValue),
                         ((uem == null) 
                             ? null
-                            : ((object)uem.DbValue)),
+                            : uem.DbValue),
                         ((uen == null) 
                             ? null
-                            : ((object)uen.DbValue)),
+                            : uen.DbValue),
                         ((te0 == null) 
                             ? null
-                            : ((object)te0.DbValue)),
+                            : te0.DbValue),
                         ((te1 == null) 
                             ? null
-                            : ((object)te1.DbValue)),
+                            : te1.DbValue),
                         ((te2 == null) 
                             ? null
-                            : ((object)te2.DbValue)),
+                            : te2.DbValue),
                         ((te3 == null) 
                             ? null
-                            : ((object)te3.DbValue)),
+                            : te3.DbValue),
                         ((te4 == null) 
                             ? null
-                            : ((object)te4.DbValue)),
+                            : te4.DbValue),
                         ((te5 == null) 
                             ? null
-                            : ((object)te5.DbValue)),
+                            : te5.DbValue),
                         ((te6 == null) 
                             ? null
-                            : ((object)te6.DbValue)),
+                            : te6.DbValue),
                         ((te7 == null) 
                             ? null
-                            : ((object)te7.DbValue)),
+                            : te7.DbValue),
                         ((te8 == null) 
                             ? null
-                            : ((object)te8.DbValue)),
+                            : te8.DbValue),
                         ((te9 == null) 
                             ? null
-                            : ((object)te9.DbValue)),
+                            : te9.DbValue),
                         ((up_stav == null) 
                             ? null
-                            : ((object)up_stav.DbValue))};
+                            : up_stav.DbValue)};
                 rowGZalozFPRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowGZalozFPRow);
                 return rowGZalozFPRow;
