@@ -963,7 +963,7 @@ namespace Telvovio.Evz.Interface {
                 return type;
             }
             
-            public Telvovio.General.GDataRowCollection<GZalozFPRow> Rows {
+            public new Telvovio.General.GDataRowCollection<GZalozFPRow> Rows {
                 get {
                     return new Telvovio.General.GDataRowCollection<GZalozFPRow>(base.Rows);
                 }
