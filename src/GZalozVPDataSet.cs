@@ -745,8 +745,8 @@ namespace Telvovio.Evz.Interface {
                 base.Columns.Add(this.columnm_mj);
                 this.columnc_mj = new global::System.Data.DataColumn("c_mj", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnc_mj);
-                // Every column except vp_stav, m_mj and c_mj rejects DBNull. A row added with any
-                // of the others unset is refused.
+                // Every column except vp_stav, m_mj and c_mj rejects DBNull. With constraints switched
+                // on, a row added with any of the others unset is refused.
                 this.columnixs_ext.AllowDBNull = false;
                 // The MaxLength values here are the same limits the row properties pass to
                 // GString.Parse, for example 12 for ixs_ext and 254 for popis.
@@ -986,11 +986,11 @@ namespace Telvovio.Evz.Interface {
                         ((popis != null) ? popis.DbValue : null),
                         ((m_mj != null) ? m_mj.DbValue : null),
                         ((c_mj != null) ? c_mj.DbValue : null)};
-                // All values go in as one ItemArray assignment. A value of the wrong type or over
-                // MaxLength makes the assignment throw before the row is added.
+                // All values go in as one ItemArray assignment. A value of the wrong type makes the
+                // assignment throw before the row is added.
                 rowGZalozVPRow.ItemArray = columnValuesArray;
-                // A null passed for any column that rejects DBNull makes this Add throw, and the
-                // row stays detached.
+                // With constraints switched on, a null passed for any column that rejects DBNull
+                // makes this Add throw, and the row stays detached.
                 this.Rows.Add(rowGZalozVPRow);
                 return rowGZalozVPRow;
             }
@@ -998,7 +998,7 @@ namespace Telvovio.Evz.Interface {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GZalozVPRow AddGZalozVPRow() {
                 // The new row has every column unset. Because most columns reject DBNull, this Add
-                // throws unless defaults are supplied somewhere outside this class.
+                // throws once constraints are switched on, unless defaults are supplied elsewhere.
                 GZalozVPRow rowGZalozVPRow = ((GZalozVPRow)(this.NewRow()));
                 this.Rows.Add(rowGZalozVPRow);
                 return rowGZalozVPRow;
